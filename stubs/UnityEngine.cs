@@ -1,0 +1,6 @@
+// Stand-in for the Unity engine, so the script builds and runs outside it.
+namespace UnityEngine
+{
+    public class MonoBehaviour { }
+}
+namespace UnityEngine.UI { }
